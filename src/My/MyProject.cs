@@ -1,0 +1,45 @@
+using Microsoft.VisualBasic.Devices;
+
+namespace HTML_DesingPad.My
+{
+    /// <summary>
+    /// What Form1 reaches through VB's My namespace: the runtime's Computer and the default
+    /// instances of the program's other windows.
+    /// </summary>
+    internal static class MyProject
+    {
+        internal static readonly Computer Computer = new Computer();
+
+        internal static class Forms
+        {
+            private static Form4 m_Form4;
+            private static Form5 m_Form5;
+
+            // As in VB's My.Forms, each read returns the same window until the user has closed
+            // (disposed) it; the next read then creates a new one.
+            internal static Form4 Form4
+            {
+                get
+                {
+                    if (m_Form4 == null || m_Form4.IsDisposed)
+                    {
+                        m_Form4 = new Form4();
+                    }
+                    return m_Form4;
+                }
+            }
+
+            internal static Form5 Form5
+            {
+                get
+                {
+                    if (m_Form5 == null || m_Form5.IsDisposed)
+                    {
+                        m_Form5 = new Form5();
+                    }
+                    return m_Form5;
+                }
+            }
+        }
+    }
+}
