@@ -1,4 +1,4 @@
-using System.Windows.Forms;
+using System.Reflection;
 using HTML_DesingPad.My;
 using Xunit;
 
@@ -50,7 +50,8 @@ namespace HTML_DesingPad.Tests
                 form.AboutToolStripMenuItem.PerformClick();
                 var about = MyProject.Forms.Form5;
                 Assert.True(about.Visible);
-                Assert.Equal("HTML DesignPad " + Application.ProductVersion, about.Label1.Text);
+                var version = typeof(Form5).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+                Assert.Equal("HTML DesignPad " + version, about.Label1.Text);
 
                 form.AboutToolStripMenuItem.PerformClick();
                 Assert.Same(about, MyProject.Forms.Form5);
