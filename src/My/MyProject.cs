@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Microsoft.VisualBasic.Devices;
 
 namespace HTML_DesingPad.My
@@ -15,30 +16,25 @@ namespace HTML_DesingPad.My
             private static Form4 m_Form4;
             private static Form5 m_Form5;
 
-            // As in VB's My.Forms, each read returns the same window until the user has closed
-            // (disposed) it; the next read then creates a new one.
             internal static Form4 Form4
             {
-                get
-                {
-                    if (m_Form4 == null || m_Form4.IsDisposed)
-                    {
-                        m_Form4 = new Form4();
-                    }
-                    return m_Form4;
-                }
+                get { return DefaultInstance(ref m_Form4); }
             }
 
             internal static Form5 Form5
             {
-                get
+                get { return DefaultInstance(ref m_Form5); }
+            }
+
+            // As in VB's My.Forms, each read returns the same window until the user has closed
+            // (disposed) it; the next read then creates a new one.
+            private static T DefaultInstance<T>(ref T instance) where T : Form, new()
+            {
+                if (instance == null || instance.IsDisposed)
                 {
-                    if (m_Form5 == null || m_Form5.IsDisposed)
-                    {
-                        m_Form5 = new Form5();
-                    }
-                    return m_Form5;
+                    instance = new T();
                 }
+                return instance;
             }
         }
     }
