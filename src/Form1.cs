@@ -54,8 +54,8 @@ namespace HTML_DesingPad
 
         private void AnExitingProjectToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            // This has the same Yes/No/Cancel flow as New, but the No branch opens a file chosen
-            // in the open dialog.
+            // This has the same Yes/No/Cancel flow as New, but the No branch, and the Yes branch
+            // after its save, open a file chosen in the open dialog.
             if (TextBox1.Modified)
             {
                 var ret = Interaction.MsgBox("Do you want to save the changes", Microsoft.VisualBasic.MsgBoxStyle.YesNoCancel, "Open Document");
@@ -76,6 +76,10 @@ namespace HTML_DesingPad
                     {
                         My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, TextBox1.Text, false);
                         TextBox1.Clear();
+                        if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+                        {
+                            TextBox1.Text = My.MyProject.Computer.FileSystem.ReadAllText(OpenFileDialog1.FileName);
+                        }
                     }
                 }
             }
@@ -108,7 +112,10 @@ namespace HTML_DesingPad
                 var ret = Interaction.MsgBox("File already exists, would you like to replace it?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "File Exists");
                 if (ret == MsgBoxResult.No)
                 {
-                    SaveFileDialog1.ShowDialog();
+                    if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
+                    {
+                        My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, TextBox1.Text, false);
+                    }
                 }
                 else if (ret == MsgBoxResult.Yes)
                 {
@@ -134,7 +141,10 @@ namespace HTML_DesingPad
                 var ret = Interaction.MsgBox("File already exists, would you like to replace it?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "File Exists");
                 if (ret == MsgBoxResult.No)
                 {
-                    SaveFileDialog2.ShowDialog();
+                    if (SaveFileDialog2.ShowDialog() == DialogResult.OK)
+                    {
+                        My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog2.FileName, TextBox1.Text, false);
+                    }
                 }
                 else if (ret == MsgBoxResult.Yes)
                 {
@@ -292,6 +302,10 @@ namespace HTML_DesingPad
                     {
                         My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, TextBox1.Text, false);
                         TextBox1.Clear();
+                        if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+                        {
+                            TextBox1.Text = My.MyProject.Computer.FileSystem.ReadAllText(OpenFileDialog1.FileName);
+                        }
                     }
                 }
             }
@@ -319,7 +333,10 @@ namespace HTML_DesingPad
                 var ret = Interaction.MsgBox("File already exists, would you like to replace it?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "File Exists");
                 if (ret == MsgBoxResult.No)
                 {
-                    SaveFileDialog1.ShowDialog();
+                    if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
+                    {
+                        My.MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, TextBox1.Text, false);
+                    }
                 }
                 else if (ret == MsgBoxResult.Yes)
                 {

@@ -80,6 +80,15 @@ namespace HTML_DesingPad.Tests
 
                 Ui.Answering(() => form.SaveTextFileToolStripMenuItem.PerformClick(), Ui.Type(path, "Save"), Ui.Click("OK"), Ui.Click("Yes"));
                 Assert.Equal("second", File.ReadAllText(path));
+
+                // After No, the name picked in the dialog shown again is written, from the menu and the toolbar.
+                var other = TempFile(".txt");
+                Ui.Answering(() => form.SaveTextFileToolStripMenuItem.PerformClick(), Ui.Type(path, "Save"), Ui.Click("OK"), Ui.Click("No"), Ui.Type(other, "Save"));
+                Assert.Equal("second", File.ReadAllText(other));
+                form.TextBox1.Text = "third";
+                Ui.Answering(() => form.SaveToolStripButton.PerformClick(), Ui.Type(path, "Save"), Ui.Click("OK"), Ui.Click("No"), Ui.Type(other, "Save"), Ui.Click("OK"));
+                Assert.Equal("third", File.ReadAllText(other));
+                Assert.Equal("second", File.ReadAllText(path));
             }
         }
 
@@ -92,6 +101,11 @@ namespace HTML_DesingPad.Tests
                 Ui.Answering(() => form.ExportWebPageToolStripMenuItem.PerformClick(), Ui.Type(path, "Save"));
                 Assert.Equal(form.TextBox1.Text, File.ReadAllText(path));
                 Assert.Contains("<title>Untitled-1</title>", form.TextBox1.Text);
+
+                // Onto an existing file, No shows the dialog again, and the name picked there is written.
+                var other = TempFile(".html");
+                Ui.Answering(() => form.ExportWebPageToolStripMenuItem.PerformClick(), Ui.Type(path, "Save"), Ui.Click("OK"), Ui.Click("No"), Ui.Type(other, "Save"));
+                Assert.Equal(form.TextBox1.Text, File.ReadAllText(other));
             }
         }
     }
