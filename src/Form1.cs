@@ -12,11 +12,11 @@ namespace HTML_DesingPad
         {
             // Load is wired before InitializeComponent, so the handler is in place before the form
             // can be shown.
-            Load += new EventHandler(Form3_Load);
+            Load += new EventHandler(Form1_Load);
             InitializeComponent();
         }
 
-        private void Form3_Load(object sender, System.EventArgs e)
+        private void Form1_Load(object sender, System.EventArgs e)
         {
         }
 
