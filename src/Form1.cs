@@ -217,17 +217,17 @@ namespace HTML_DesingPad
             var search = Interaction.InputBox("Enter text to be found");
             // InStr returns a 1-based position, or 0 when the text is absent. Searching "body" in
             // "<body>" gives 2. The compare is Binary, so the match is case-sensitive.
-            var foundLenght = Strings.InStr(TextBox1.Text, search, Microsoft.VisualBasic.CompareMethod.Binary);
+            var foundPosition = Strings.InStr(TextBox1.Text, search, Microsoft.VisualBasic.CompareMethod.Binary);
             // Any non-zero position counts as found, and 0 falls through to the "not found"
             // message.
-            if (Conversions.ToBoolean(foundLenght))
+            if (Conversions.ToBoolean(foundPosition))
             {
                 // Focus comes first so the selection is shown, since a TextBox hides its selection
                 // while unfocused by default.
                 TextBox1.Focus();
                 // This converts the 1-based InStr position to the 0-based TextBox index. A
                 // position of 2 becomes SelectionStart 1.
-                TextBox1.SelectionStart = (int)(Conversions.ToDouble(foundLenght) - 1);
+                TextBox1.SelectionStart = (int)(Conversions.ToDouble(foundPosition) - 1);
                 // The selection spans exactly the searched text, so "body" selects 4 characters.
                 TextBox1.SelectionLength = Strings.Len(search);
             }
