@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using HTML_DesingPad.My;
 
 namespace HTML_DesingPad
@@ -220,14 +219,14 @@ namespace HTML_DesingPad
             var foundPosition = Strings.InStr(TextBox1.Text, search, Microsoft.VisualBasic.CompareMethod.Binary);
             // Any non-zero position counts as found, and 0 falls through to the "not found"
             // message.
-            if (Conversions.ToBoolean(foundPosition))
+            if (foundPosition != 0)
             {
                 // Focus comes first so the selection is shown, since a TextBox hides its selection
                 // while unfocused by default.
                 TextBox1.Focus();
                 // This converts the 1-based InStr position to the 0-based TextBox index. A
                 // position of 2 becomes SelectionStart 1.
-                TextBox1.SelectionStart = (int)(Conversions.ToDouble(foundPosition) - 1);
+                TextBox1.SelectionStart = foundPosition - 1;
                 // The selection spans exactly the searched text, so "body" selects 4 characters.
                 TextBox1.SelectionLength = Strings.Len(search);
             }
